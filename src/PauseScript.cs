@@ -21,7 +21,10 @@ public class PauseScript : MonoBehaviour {
 		// until play has begun.
 		if(!GameConstants.IsBeginPressed)
 			return;
-		
+		isPaused = true;
+		PausePanel.SetActive(true);
+		GameConstants.IsShowingPause = true;
+		Time.timeScale = 0;
 	}
 	
 	// Update is called once per frame
